@@ -1,0 +1,17 @@
+using System.Web;
+
+
+namespace WebAPIRISS.Handlers
+{
+    /// <summary>
+    /// The base fields shared with AnimalColour and Species, all strings.
+    /// </summary>
+    public class AppointmentType
+    {
+        public string id;
+        public string active;
+        public string created_at;
+        public string modified_at;
+        public string name;
+    }
+}
