@@ -1,5 +1,4 @@
 using Microsoft.Owin;
-using Microsoft.Owin.Extensions;
 using Microsoft.Owin.Security;
 using Microsoft.Owin.Security.OAuth;
 using Owin;

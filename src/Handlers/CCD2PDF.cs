@@ -40,7 +40,7 @@ namespace WebAPIRISS.Handlers
             // bound to it below, so nothing may be added after pdfDoc.Close().
             MemoryStream stream = new MemoryStream();
             //ensure that the PDFPage is on the landscape orientation
-            Document pdfDoc = new Document(PageSize.LETTER.Rotate(), 50f, 50f, 50f, 50f);
+            Document pdfDoc = new Document(PageSize.Letter.Rotate(), 50f, 50f, 50f, 50f);
             // The writer has to be attached before Open, because content added to an unopened
             // document is not written anywhere.
             PdfWriter.GetInstance(pdfDoc, stream);
@@ -274,7 +274,7 @@ namespace WebAPIRISS.Handlers
                     {
                         // Resetting the color after the row keeps the next, even row white.
                         // Without this step, every row after the first would be shaded.
-                        cell.BackgroundColor = iTextSharp.text.BaseColor.WHITE;
+                        cell.BackgroundColor = iTextSharp.text.BaseColor.White;
                     }
                 }
 
@@ -336,7 +336,7 @@ namespace WebAPIRISS.Handlers
 
                     if (i % 2 == 1) //removes the shading
                     {
-                        cell.BackgroundColor = iTextSharp.text.BaseColor.WHITE;
+                        cell.BackgroundColor = iTextSharp.text.BaseColor.White;
                     }
                 }
 
@@ -401,7 +401,7 @@ namespace WebAPIRISS.Handlers
 
                     if (i % 2 == 1) //removes the shading
                     {
-                        cell.BackgroundColor = iTextSharp.text.BaseColor.WHITE;
+                        cell.BackgroundColor = iTextSharp.text.BaseColor.White;
                     }
                 }
 
@@ -467,7 +467,7 @@ namespace WebAPIRISS.Handlers
 
                     if (i % 2 == 1) //removes the shading
                     {
-                        cell.BackgroundColor = iTextSharp.text.BaseColor.WHITE;
+                        cell.BackgroundColor = iTextSharp.text.BaseColor.White;
                     }
                 }
 
@@ -534,7 +534,7 @@ namespace WebAPIRISS.Handlers
 
                     if (i % 2 == 1) //removes the shading
                     {
-                        cell.BackgroundColor = iTextSharp.text.BaseColor.WHITE;
+                        cell.BackgroundColor = iTextSharp.text.BaseColor.White;
                     }
                 }
 
@@ -595,7 +595,7 @@ namespace WebAPIRISS.Handlers
 
                     if (i % 2 == 1) //removes the shading
                     {
-                        cell.BackgroundColor = iTextSharp.text.BaseColor.WHITE;
+                        cell.BackgroundColor = iTextSharp.text.BaseColor.White;
                     }
                 }
 
@@ -658,7 +658,7 @@ namespace WebAPIRISS.Handlers
 
                     if (i % 2 == 1) //removes the shading
                     {
-                        cell.BackgroundColor = iTextSharp.text.BaseColor.WHITE;
+                        cell.BackgroundColor = iTextSharp.text.BaseColor.White;
                     }
                 }
 
@@ -721,7 +721,7 @@ namespace WebAPIRISS.Handlers
 
                     if (i % 2 == 1) //removes the shading
                     {
-                        cell.BackgroundColor = iTextSharp.text.BaseColor.WHITE;
+                        cell.BackgroundColor = iTextSharp.text.BaseColor.White;
                     }
                 }
 
@@ -781,7 +781,7 @@ namespace WebAPIRISS.Handlers
 
                     if (i % 2 == 1) // removes the shading
                     {
-                        cell.BackgroundColor = iTextSharp.text.BaseColor.WHITE;
+                        cell.BackgroundColor = iTextSharp.text.BaseColor.White;
                     }
                 }
 
@@ -840,7 +840,7 @@ namespace WebAPIRISS.Handlers
 
                     if (i % 2 == 1) //removes the shading
                     {
-                        cell.BackgroundColor = iTextSharp.text.BaseColor.WHITE;
+                        cell.BackgroundColor = iTextSharp.text.BaseColor.White;
                     }
                 }
 

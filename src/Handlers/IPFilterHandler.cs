@@ -99,16 +99,12 @@ namespace WebAPIRISS.Handlers
         }
         public static string GetIP(ref HttpRequestMessage requestMessage)
         {
-            // Hosts are checked in this order: OWIN on System.Web, plain System.Web, then the
-            // self-host remote endpoint. Both System.Web branches read HttpContext.Current, so
-            // without it they return null and the request is refused.
+            // Hosts are checked in this order: OWIN, read from the request's own OWIN context,
+            // plain System.Web, then the self-host remote endpoint. The System.Web branch reads
+            // HttpContext.Current, so without it it returns null and the request is refused.
             if (requestMessage.Properties.ContainsKey("MS_OwinContext"))
             {
-                if (System.Web.HttpContext.Current == null)
-                {
-                    return null;
-                }
-                return HttpContext.Current.Request.GetOwinContext().Request.RemoteIpAddress;
+                return requestMessage.GetOwinContext().Request.RemoteIpAddress;
             }
             if (requestMessage.Properties.ContainsKey("MS_HttpContext"))
             {
