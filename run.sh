@@ -12,7 +12,7 @@ bash db/setup.sh
 
 # Mono's HttpListener serves https on a port with the certificate it finds for that port.
 cert() {
-    local dir=~/.config/.mono/httplistener
+    local dir="${XDG_CONFIG_HOME:-$HOME/.config}/.mono/httplistener"
     mkdir -p "$dir"
     [ -f "$dir/$1.cer" ] || (cd "$dir" && makecert -r -n "CN=localhost" -sv "$1.pvk" "$1.cer" >/dev/null)
 }

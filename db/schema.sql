@@ -342,11 +342,12 @@ CREATE PROCEDURE CDS_GET_CallAUCDataReasonsByExam(IN InternalAcc VARCHAR(64), IN
         OR (ExternalAcc <> '' AND e.ExternalAccession = ExternalAcc))
     ORDER BY r.ReasonID;
 
--- Patient record sections: the columns come in the order the PDF prints them.
+-- Patient record sections: the columns come in the order the PDF prints them; the date of birth
+-- comes with its time of day, which the PDF drops.
 
 DROP PROCEDURE IF EXISTS Get_PatP_CCDPatient;
 CREATE PROCEDURE Get_PatP_CCDPatient(IN UserID VARCHAR(64))
-    SELECT CONCAT_WS(' ', p.FirstName, p.LastName) AS Name, p.Sex, DATE_FORMAT(p.DOB, '%Y-%m-%d') AS DOB,
+    SELECT CONCAT_WS(' ', p.FirstName, p.LastName) AS Name, p.Sex, DATE_FORMAT(p.DOB, '%Y-%m-%d %T') AS DOB,
         p.Race, p.Ethnicity, p.SmokingStatus, p.Language
     FROM PatPPatients p WHERE p.UserGuid = UserID;
 

@@ -94,7 +94,7 @@ namespace WebAPIRISS.Tests
             string[] text = Text(reader);
             var headings = new[] { "Patient Demographics", "Provider", "Clinical History", "Allergies", "Medication", "Immunization", "Lab Results", "Procedures", "Vitals", "Care Plans", "Care Team" };
             Assert.Equal(headings, text.Intersect(headings));
-            // Demographics (sex shown as Male), the provider, then each section's header row and both rows.
+            // Demographics (sex shown as Male, the time dropped from the date of birth), the provider, then each section's header row and both rows.
             foreach (var table in new[]
             {
                 new[] { "Name", "Ann Lee", "Sex", "Male", "DOB", "2001-05-04", "Race", "Asian", "Ethnicity", "Not Hispanic", "Language", "English", "SmokingStatus", "Never smoker" },
