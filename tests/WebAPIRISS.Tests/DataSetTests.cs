@@ -32,17 +32,19 @@ namespace WebAPIRISS.Tests
             Assert.Equal(49, mobck.Tables["Get_MobileCk_FormPrefillData"].Columns.Count);
             Assert.IsType<DataSet_MobCK.Set_MobileCk_DeviceRegistrationDataTable>(mobck.Tables["Set_MobileCk_DeviceRegistration"]);
 
-            // An unknown patient: the procedure still returns its result's columns, with no row.
+            // The procedure's result gives the table its columns and rows.
+            string patient = Guid.NewGuid().ToString();
+            Db.Run("INSERT INTO PatPPatients (UserGuid, FirstName, LastName, Sex) VALUES (@u, 'Ann', 'Lee', 'F')", ("u", patient));
             var table = patp.Tables["Get_PatP_CCDPatient"];
             using (var con = new MySqlConnection(ConfigurationManager.ConnectionStrings["WebAPIRISS"].ConnectionString))
             using (var cmd = new MySqlCommand("Get_PatP_CCDPatient", con) { CommandType = CommandType.StoredProcedure })
             {
-                cmd.Parameters.AddWithValue("@UserID", Guid.NewGuid().ToString());
+                cmd.Parameters.AddWithValue("@UserID", patient);
                 new MySqlDataAdapter(cmd).Fill(table);
             }
-            Assert.Empty(table.Rows);
             Assert.Equal(new[] { "Name", "Sex", "DOB", "Race", "Ethnicity", "SmokingStatus", "Language" },
                 table.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+            Assert.Equal("Ann Lee", table.Rows.Cast<DataRow>().Single()["Name"]);
         }
 
         [Fact]
