@@ -2,7 +2,6 @@ using System;
 using System.Configuration;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using Newtonsoft.Json.Linq;
 using WebAPIRISS.Handlers;
 using Xunit;
@@ -119,24 +118,6 @@ namespace WebAPIRISS.Tests
             id = builder.SaveAUCPostbackResponse(system, hook, "{\"done\":true}");
             row = Db.Run("SELECT CDSSystem, HookInstance, PostbackJson FROM CDSAUCPostbacks WHERE PostbackID = @id", ("id", id)).Rows[0];
             Assert.Equal(new object[] { system, hook, "{\"done\":true}" }, row.ItemArray);
-        }
-    }
-
-    /// <summary>
-    /// Changes an app setting of the running test config, for tests in the Settings collection.
-    /// </summary>
-    static class Settings
-    {
-        public static void Set(string key, string value)
-        {
-            var cfg = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
-            cfg.AppSettings.Settings[key].Value = value;
-            cfg.Save();
-            ConfigurationManager.RefreshSection("appSettings");
-            // Mono's RefreshSection does nothing; dropping its cached configuration makes the next
-            // read load the saved file. The fields don't exist elsewhere, where this does nothing.
-            var system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic)?.GetValue(null);
-            system?.GetType().GetField("cfg", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(system, null);
         }
     }
 }

@@ -1,4 +1,5 @@
 using System.Configuration;
+using System.Reflection;
 using System.Data;
 using MySqlConnector;
 
@@ -22,6 +23,24 @@ namespace WebAPIRISS.Tests
                 new MySqlDataAdapter(command).Fill(dt);
                 return dt;
             }
+        }
+    }
+
+    /// <summary>
+    /// Changes an app setting of the running test config, for tests in the Settings collection.
+    /// </summary>
+    static class Settings
+    {
+        public static void Set(string key, string value)
+        {
+            var cfg = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
+            cfg.AppSettings.Settings[key].Value = value;
+            cfg.Save();
+            ConfigurationManager.RefreshSection("appSettings");
+            // Mono's RefreshSection does nothing; dropping its cached configuration makes the next
+            // read load the saved file. The fields don't exist elsewhere, where this does nothing.
+            var system = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic)?.GetValue(null);
+            system?.GetType().GetField("cfg", BindingFlags.Instance | BindingFlags.NonPublic)?.SetValue(system, null);
         }
     }
 }
