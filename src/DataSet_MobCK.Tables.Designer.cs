@@ -9,16 +9,12 @@ namespace WebAPIRISS {
         
         private Set_MobileCk_DeviceRegistrationDataTable tableSet_MobileCk_DeviceRegistration;
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public DataSet_MobCK() {
             this.BeginInit();
             this.InitClass();
             this.EndInit();
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
             global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
             this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
@@ -26,8 +22,6 @@ namespace WebAPIRISS {
             return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitClass() {
             this.DataSetName = "DataSet_MobCK";
             this.Prefix = "";
@@ -40,7 +34,6 @@ namespace WebAPIRISS {
             base.Tables.Add(this.tableSet_MobileCk_DeviceRegistration);
         }
         
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public delegate void Get_MobileCk_FormPrefillDataRowChangeEventHandler(object sender, Get_MobileCk_FormPrefillDataRowChangeEvent e);
         
         public partial class Get_MobileCk_FormPrefillDataDataTable : global::System.Data.TypedTableBase<Get_MobileCk_FormPrefillDataRow> {
@@ -143,8 +136,6 @@ namespace WebAPIRISS {
             
             private global::System.Data.DataColumn columnstrProcedureAssessionNumber;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public Get_MobileCk_FormPrefillDataDataTable() {
                 this.TableName = "Get_MobileCk_FormPrefillData";
                 this.BeginInit();
@@ -152,8 +143,6 @@ namespace WebAPIRISS {
                 this.EndInit();
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal Get_MobileCk_FormPrefillDataDataTable(global::System.Data.DataTable table) {
                 this.TableName = table.TableName;
                 if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -169,16 +158,12 @@ namespace WebAPIRISS {
                 this.MinimumCapacity = table.MinimumCapacity;
             }
             
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event Get_MobileCk_FormPrefillDataRowChangeEventHandler Get_MobileCk_FormPrefillDataRowChanging;
             
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event Get_MobileCk_FormPrefillDataRowChangeEventHandler Get_MobileCk_FormPrefillDataRowChanged;
             
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event Get_MobileCk_FormPrefillDataRowChangeEventHandler Get_MobileCk_FormPrefillDataRowDeleting;
             
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public event Get_MobileCk_FormPrefillDataRowChangeEventHandler Get_MobileCk_FormPrefillDataRowDeleted;
         }
         
@@ -187,68 +172,44 @@ namespace WebAPIRISS {
             /// <summary>
             ///No column is declared for this table, so there is no column field to bind.
             ///</summary>
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal void InitVars() {
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             private void InitClass() {
             }
         }
         
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
         public partial class Get_MobileCk_FormPrefillDataRow : global::System.Data.DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal Get_MobileCk_FormPrefillDataRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
             }
         }
         
-        /// <summary>
-        ///Represents strongly named DataRow class.
-        ///</summary>
         public partial class Set_MobileCk_DeviceRegistrationRow : global::System.Data.DataRow {
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             internal Set_MobileCk_DeviceRegistrationRow(global::System.Data.DataRowBuilder rb) : 
                     base(rb) {
             }
         }
         
-        /// <summary>
-        ///Row event argument class
-        ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public class Get_MobileCk_FormPrefillDataRowChangeEvent : global::System.EventArgs {
             
             private Get_MobileCk_FormPrefillDataRow eventRow;
             
             private global::System.Data.DataRowAction eventAction;
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public Get_MobileCk_FormPrefillDataRowChangeEvent(Get_MobileCk_FormPrefillDataRow row, global::System.Data.DataRowAction action) {
                 this.eventRow = row;
                 this.eventAction = action;
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public Get_MobileCk_FormPrefillDataRow Row {
                 get {
                     return this.eventRow;
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
             public global::System.Data.DataRowAction Action {
                 get {
                     return this.eventAction;

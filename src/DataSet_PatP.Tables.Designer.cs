@@ -5,8 +5,6 @@ namespace WebAPIRISS {
     
     public partial class DataSet_PatP : global::System.Data.DataSet {
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void InitClass() {
             this.DataSetName = "DataSet_PatP";
             this.Prefix = "";
@@ -151,1242 +149,354 @@ namespace WebAPIRISS {
             base.Tables.Add(this.tableGet_PatP_Exams);
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         internal void InitVars() {
             this.InitVars(true);
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_MedicationDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_MedicationDataTable() : 
-                    base("Get_PatP_Medication") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_MedicationDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_MedicationDataTable() : base("Get_PatP_Medication") { }
+            internal Get_PatP_MedicationDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_ImmunizationDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_ImmunizationDataTable() : 
-                    base("Get_PatP_Immunization") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_ImmunizationDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_ImmunizationDataTable() : base("Get_PatP_Immunization") { }
+            internal Get_PatP_ImmunizationDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_CareTeamDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_CareTeamDataTable() : 
-                    base("Get_PatP_CareTeam") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_CareTeamDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_CareTeamDataTable() : base("Get_PatP_CareTeam") { }
+            internal Get_PatP_CareTeamDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_NextAppointmentInfoDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_NextAppointmentInfoDataTable() : 
-                    base("Get_PatP_NextAppointmentInfo") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_NextAppointmentInfoDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_NextAppointmentInfoDataTable() : base("Get_PatP_NextAppointmentInfo") { }
+            internal Get_PatP_NextAppointmentInfoDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_UpcommingAppointmentsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_UpcommingAppointmentsDataTable() : 
-                    base("Get_PatP_UpcommingAppointments") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_UpcommingAppointmentsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_UpcommingAppointmentsDataTable() : base("Get_PatP_UpcommingAppointments") { }
+            internal Get_PatP_UpcommingAppointmentsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_AppointmentAddToCalendarInfoDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_AppointmentAddToCalendarInfoDataTable() : 
-                    base("Get_PatP_AppointmentAddToCalendarInfo") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_AppointmentAddToCalendarInfoDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_AppointmentAddToCalendarInfoDataTable() : base("Get_PatP_AppointmentAddToCalendarInfo") { }
+            internal Get_PatP_AppointmentAddToCalendarInfoDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_LabOrdersDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_LabOrdersDataTable() : 
-                    base("Get_PatP_LabOrders") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_LabOrdersDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_LabOrdersDataTable() : base("Get_PatP_LabOrders") { }
+            internal Get_PatP_LabOrdersDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_LabResultsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_LabResultsDataTable() : 
-                    base("Get_PatP_LabResults") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_LabResultsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_LabResultsDataTable() : base("Get_PatP_LabResults") { }
+            internal Get_PatP_LabResultsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_VitalsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_VitalsDataTable() : 
-                    base("Get_PatP_Vitals") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_VitalsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_VitalsDataTable() : base("Get_PatP_Vitals") { }
+            internal Get_PatP_VitalsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_ClinicalHistoryDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_ClinicalHistoryDataTable() : 
-                    base("Get_PatP_ClinicalHistory") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_ClinicalHistoryDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_ClinicalHistoryDataTable() : base("Get_PatP_ClinicalHistory") { }
+            internal Get_PatP_ClinicalHistoryDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_CarePlansDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_CarePlansDataTable() : 
-                    base("Get_PatP_CarePlans") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_CarePlansDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_CarePlansDataTable() : base("Get_PatP_CarePlans") { }
+            internal Get_PatP_CarePlansDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_AllergiesDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_AllergiesDataTable() : 
-                    base("Get_PatP_Allergies") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_AllergiesDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_AllergiesDataTable() : base("Get_PatP_Allergies") { }
+            internal Get_PatP_AllergiesDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_CCDPatientDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_CCDPatientDataTable() : 
-                    base("Get_PatP_CCDPatient") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_CCDPatientDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_CCDPatientDataTable() : base("Get_PatP_CCDPatient") { }
+            internal Get_PatP_CCDPatientDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_CCDFacilityDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_CCDFacilityDataTable() : 
-                    base("Get_PatP_CCDFacility") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_CCDFacilityDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_CCDFacilityDataTable() : base("Get_PatP_CCDFacility") { }
+            internal Get_PatP_CCDFacilityDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_CCDClinicalHistoryDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_CCDClinicalHistoryDataTable() : 
-                    base("Get_PatP_CCDClinicalHistory") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_CCDClinicalHistoryDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_CCDClinicalHistoryDataTable() : base("Get_PatP_CCDClinicalHistory") { }
+            internal Get_PatP_CCDClinicalHistoryDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_CCDAllergiesDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_CCDAllergiesDataTable() : 
-                    base("Get_PatP_CCDAllergies") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_CCDAllergiesDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_CCDAllergiesDataTable() : base("Get_PatP_CCDAllergies") { }
+            internal Get_PatP_CCDAllergiesDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_CCDMedicationDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_CCDMedicationDataTable() : 
-                    base("Get_PatP_CCDMedication") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_CCDMedicationDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_CCDMedicationDataTable() : base("Get_PatP_CCDMedication") { }
+            internal Get_PatP_CCDMedicationDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_CCDImmunizationDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_CCDImmunizationDataTable() : 
-                    base("Get_PatP_CCDImmunization") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_CCDImmunizationDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_CCDImmunizationDataTable() : base("Get_PatP_CCDImmunization") { }
+            internal Get_PatP_CCDImmunizationDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_CCDProceduresDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_CCDProceduresDataTable() : 
-                    base("Get_PatP_CCDProcedures") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_CCDProceduresDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_CCDProceduresDataTable() : base("Get_PatP_CCDProcedures") { }
+            internal Get_PatP_CCDProceduresDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_CCDVitalsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_CCDVitalsDataTable() : 
-                    base("Get_PatP_CCDVitals") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_CCDVitalsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_CCDVitalsDataTable() : base("Get_PatP_CCDVitals") { }
+            internal Get_PatP_CCDVitalsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_CCDCarePlansDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_CCDCarePlansDataTable() : 
-                    base("Get_PatP_CCDCarePlans") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_CCDCarePlansDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_CCDCarePlansDataTable() : base("Get_PatP_CCDCarePlans") { }
+            internal Get_PatP_CCDCarePlansDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_CCDCareTeamDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_CCDCareTeamDataTable() : 
-                    base("Get_PatP_CCDCareTeam") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_CCDCareTeamDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_CCDCareTeamDataTable() : base("Get_PatP_CCDCareTeam") { }
+            internal Get_PatP_CCDCareTeamDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_CCDLabResultsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_CCDLabResultsDataTable() : 
-                    base("Get_PatP_CCDLabResults") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_CCDLabResultsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_CCDLabResultsDataTable() : base("Get_PatP_CCDLabResults") { }
+            internal Get_PatP_CCDLabResultsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_PreparationInstructionDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_PreparationInstructionDataTable() : 
-                    base("Get_PatP_PreparationInstruction") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_PreparationInstructionDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_PreparationInstructionDataTable() : base("Get_PatP_PreparationInstruction") { }
+            internal Get_PatP_PreparationInstructionDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_GendersDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_GendersDataTable() : 
-                    base("Get_PatP_Genders") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_GendersDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_GendersDataTable() : base("Get_PatP_Genders") { }
+            internal Get_PatP_GendersDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_EthnicitiesDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_EthnicitiesDataTable() : 
-                    base("Get_PatP_Ethnicities") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_EthnicitiesDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_EthnicitiesDataTable() : base("Get_PatP_Ethnicities") { }
+            internal Get_PatP_EthnicitiesDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_RacesDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_RacesDataTable() : 
-                    base("Get_PatP_Races") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_RacesDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_RacesDataTable() : base("Get_PatP_Races") { }
+            internal Get_PatP_RacesDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_LanguagesDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_LanguagesDataTable() : 
-                    base("Get_PatP_Languages") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_LanguagesDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_LanguagesDataTable() : base("Get_PatP_Languages") { }
+            internal Get_PatP_LanguagesDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_SmokingStatusesDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_SmokingStatusesDataTable() : 
-                    base("Get_PatP_SmokingStatuses") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_SmokingStatusesDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_SmokingStatusesDataTable() : base("Get_PatP_SmokingStatuses") { }
+            internal Get_PatP_SmokingStatusesDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_StatesDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_StatesDataTable() : 
-                    base("Get_PatP_States") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_StatesDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_StatesDataTable() : base("Get_PatP_States") { }
+            internal Get_PatP_StatesDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_RelationsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_RelationsDataTable() : 
-                    base("Get_PatP_Relations") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_RelationsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_RelationsDataTable() : base("Get_PatP_Relations") { }
+            internal Get_PatP_RelationsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_InsuranceCarriersDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_InsuranceCarriersDataTable() : 
-                    base("Get_PatP_InsuranceCarriers") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_InsuranceCarriersDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_InsuranceCarriersDataTable() : base("Get_PatP_InsuranceCarriers") { }
+            internal Get_PatP_InsuranceCarriersDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_PatientDetailsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_PatientDetailsDataTable() : 
-                    base("Get_PatP_PatientDetails") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_PatientDetailsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_PatientDetailsDataTable() : base("Get_PatP_PatientDetails") { }
+            internal Get_PatP_PatientDetailsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_PatientInsurancesDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_PatientInsurancesDataTable() : 
-                    base("Get_PatP_PatientInsurances") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_PatientInsurancesDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_PatientInsurancesDataTable() : base("Get_PatP_PatientInsurances") { }
+            internal Get_PatP_PatientInsurancesDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_GuarantorDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_GuarantorDataTable() : 
-                    base("Get_PatP_Guarantor") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_GuarantorDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_GuarantorDataTable() : base("Get_PatP_Guarantor") { }
+            internal Get_PatP_GuarantorDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_PatientDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_PatientDataTable() : 
-                    base("Set_PatP_Patient") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_PatientDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_PatientDataTable() : base("Set_PatP_Patient") { }
+            internal Set_PatP_PatientDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_PasswordChangeDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_PasswordChangeDataTable() : 
-                    base("Set_PatP_PasswordChange") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_PasswordChangeDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_PasswordChangeDataTable() : base("Set_PatP_PasswordChange") { }
+            internal Set_PatP_PasswordChangeDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_AuthorizedDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_AuthorizedDataTable() : 
-                    base("Set_PatP_Authorized") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_AuthorizedDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_AuthorizedDataTable() : base("Set_PatP_Authorized") { }
+            internal Set_PatP_AuthorizedDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_AuthorizedDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_AuthorizedDataTable() : 
-                    base("Get_PatP_Authorized") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_AuthorizedDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_AuthorizedDataTable() : base("Get_PatP_Authorized") { }
+            internal Get_PatP_AuthorizedDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_CCDXMLDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_CCDXMLDataTable() : 
-                    base("Get_PatP_CCDXML") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_CCDXMLDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_CCDXMLDataTable() : base("Get_PatP_CCDXML") { }
+            internal Get_PatP_CCDXMLDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_UserAuditDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_UserAuditDataTable() : 
-                    base("Get_PatP_UserAudit") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_UserAuditDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_UserAuditDataTable() : base("Get_PatP_UserAudit") { }
+            internal Get_PatP_UserAuditDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_FilesPathsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_FilesPathsDataTable() : 
-                    base("Get_PatP_FilesPaths") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_FilesPathsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_FilesPathsDataTable() : base("Get_PatP_FilesPaths") { }
+            internal Get_PatP_FilesPathsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_SaveWebFormDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_SaveWebFormDataTable() : 
-                    base("Set_PatP_SaveWebForm") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_SaveWebFormDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_SaveWebFormDataTable() : base("Set_PatP_SaveWebForm") { }
+            internal Set_PatP_SaveWebFormDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_UploadFileDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_UploadFileDataTable() : 
-                    base("Set_PatP_UploadFile") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_UploadFileDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_UploadFileDataTable() : base("Set_PatP_UploadFile") { }
+            internal Set_PatP_UploadFileDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_AccessionWebFormsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_AccessionWebFormsDataTable() : 
-                    base("Get_PatP_AccessionWebForms") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_AccessionWebFormsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_AccessionWebFormsDataTable() : base("Get_PatP_AccessionWebForms") { }
+            internal Get_PatP_AccessionWebFormsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_PatientInsurancesByAccessionDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_PatientInsurancesByAccessionDataTable() : 
-                    base("Get_PatP_PatientInsurancesByAccession") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_PatientInsurancesByAccessionDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_PatientInsurancesByAccessionDataTable() : base("Get_PatP_PatientInsurancesByAccession") { }
+            internal Get_PatP_PatientInsurancesByAccessionDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_PatientDetailsByAccessionDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_PatientDetailsByAccessionDataTable() : 
-                    base("Get_PatP_PatientDetailsByAccession") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_PatientDetailsByAccessionDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_PatientDetailsByAccessionDataTable() : base("Get_PatP_PatientDetailsByAccession") { }
+            internal Get_PatP_PatientDetailsByAccessionDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_EcheckINConfirmationDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_EcheckINConfirmationDataTable() : 
-                    base("Get_PatP_EcheckINConfirmation") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_EcheckINConfirmationDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_EcheckINConfirmationDataTable() : base("Get_PatP_EcheckINConfirmation") { }
+            internal Get_PatP_EcheckINConfirmationDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_PreparationInstructionByAccessionDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_PreparationInstructionByAccessionDataTable() : 
-                    base("Get_PatP_PreparationInstructionByAccession") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_PreparationInstructionByAccessionDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_PreparationInstructionByAccessionDataTable() : base("Get_PatP_PreparationInstructionByAccession") { }
+            internal Get_PatP_PreparationInstructionByAccessionDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_PatientAddressDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_PatientAddressDataTable() : 
-                    base("Set_PatP_PatientAddress") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_PatientAddressDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_PatientAddressDataTable() : base("Set_PatP_PatientAddress") { }
+            internal Set_PatP_PatientAddressDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_PatientContactDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_PatientContactDataTable() : 
-                    base("Set_PatP_PatientContact") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_PatientContactDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_PatientContactDataTable() : base("Set_PatP_PatientContact") { }
+            internal Set_PatP_PatientContactDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_PatientDetailsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_PatientDetailsDataTable() : 
-                    base("Set_PatP_PatientDetails") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_PatientDetailsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_PatientDetailsDataTable() : base("Set_PatP_PatientDetails") { }
+            internal Set_PatP_PatientDetailsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_EcheckINConfirmationDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_EcheckINConfirmationDataTable() : 
-                    base("Set_PatP_EcheckINConfirmation") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_EcheckINConfirmationDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_EcheckINConfirmationDataTable() : base("Set_PatP_EcheckINConfirmation") { }
+            internal Set_PatP_EcheckINConfirmationDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_AppoimentsGeneralDataDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_AppoimentsGeneralDataDataTable() : 
-                    base("Get_PatP_AppoimentsGeneralData") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_AppoimentsGeneralDataDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_AppoimentsGeneralDataDataTable() : base("Get_PatP_AppoimentsGeneralData") { }
+            internal Get_PatP_AppoimentsGeneralDataDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_AppoimentsListDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_AppoimentsListDataTable() : 
-                    base("Get_PatP_AppoimentsList") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_AppoimentsListDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_AppoimentsListDataTable() : base("Get_PatP_AppoimentsList") { }
+            internal Get_PatP_AppoimentsListDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_AppointmentConfirmationDetalisDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_AppointmentConfirmationDetalisDataTable() : 
-                    base("Get_PatP_AppointmentConfirmationDetalis") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_AppointmentConfirmationDetalisDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_AppointmentConfirmationDetalisDataTable() : base("Get_PatP_AppointmentConfirmationDetalis") { }
+            internal Get_PatP_AppointmentConfirmationDetalisDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_AppoimentOptOUTDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_AppoimentOptOUTDataTable() : 
-                    base("Set_PatP_AppoimentOptOUT") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_AppoimentOptOUTDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_AppoimentOptOUTDataTable() : base("Set_PatP_AppoimentOptOUT") { }
+            internal Set_PatP_AppoimentOptOUTDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_AppointmentConfirmationByScheduleIndetificationDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_AppointmentConfirmationByScheduleIndetificationDataTable() : 
-                    base("Set_PatP_AppointmentConfirmationByScheduleIndetification") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_AppointmentConfirmationByScheduleIndetificationDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_AppointmentConfirmationByScheduleIndetificationDataTable() : base("Set_PatP_AppointmentConfirmationByScheduleIndetification") { }
+            internal Set_PatP_AppointmentConfirmationByScheduleIndetificationDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_AppointmentArivalByScheduleIndetificationDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_AppointmentArivalByScheduleIndetificationDataTable() : 
-                    base("Set_PatP_AppointmentArivalByScheduleIndetification") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_AppointmentArivalByScheduleIndetificationDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_AppointmentArivalByScheduleIndetificationDataTable() : base("Set_PatP_AppointmentArivalByScheduleIndetification") { }
+            internal Set_PatP_AppointmentArivalByScheduleIndetificationDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_ForgotUsernameDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_ForgotUsernameDataTable() : 
-                    base("Set_PatP_ForgotUsername") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_ForgotUsernameDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_ForgotUsernameDataTable() : base("Set_PatP_ForgotUsername") { }
+            internal Set_PatP_ForgotUsernameDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_ResetPasswordDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_ResetPasswordDataTable() : 
-                    base("Set_PatP_ResetPassword") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_ResetPasswordDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_ResetPasswordDataTable() : base("Set_PatP_ResetPassword") { }
+            internal Set_PatP_ResetPasswordDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_FormPrefillDataDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_FormPrefillDataDataTable() : 
-                    base("Get_PatP_FormPrefillData") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_FormPrefillDataDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_FormPrefillDataDataTable() : base("Get_PatP_FormPrefillData") { }
+            internal Get_PatP_FormPrefillDataDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_SendResultNotificationEmailDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_SendResultNotificationEmailDataTable() : 
-                    base("Set_PatP_SendResultNotificationEmail") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_SendResultNotificationEmailDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_SendResultNotificationEmailDataTable() : base("Set_PatP_SendResultNotificationEmail") { }
+            internal Set_PatP_SendResultNotificationEmailDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_PatCredDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_PatCredDataTable() : 
-                    base("Get_PatP_PatCred") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_PatCredDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_PatCredDataTable() : base("Get_PatP_PatCred") { }
+            internal Get_PatP_PatCredDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_PatP_PatientInsuranceByAccessionDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_PatP_PatientInsuranceByAccessionDataTable() : 
-                    base("Set_PatP_PatientInsuranceByAccession") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_PatP_PatientInsuranceByAccessionDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_PatP_PatientInsuranceByAccessionDataTable() : base("Set_PatP_PatientInsuranceByAccession") { }
+            internal Set_PatP_PatientInsuranceByAccessionDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_LinkedPatientsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_LinkedPatientsDataTable() : 
-                    base("Get_PatP_LinkedPatients") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_LinkedPatientsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_LinkedPatientsDataTable() : base("Get_PatP_LinkedPatients") { }
+            internal Get_PatP_LinkedPatientsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_UserDetailByUserIDDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_UserDetailByUserIDDataTable() : 
-                    base("Get_PatP_UserDetailByUserID") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_UserDetailByUserIDDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_UserDetailByUserIDDataTable() : base("Get_PatP_UserDetailByUserID") { }
+            internal Get_PatP_UserDetailByUserIDDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatP_ExamsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatP_ExamsDataTable() : 
-                    base("Get_PatP_Exams") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatP_ExamsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatP_ExamsDataTable() : base("Get_PatP_Exams") { }
+            internal Get_PatP_ExamsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
     }
 }

@@ -127,8 +127,6 @@ namespace WebAPIRISS {
         
         private Get_OrderDetailsDataTable tableGet_OrderDetails;
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         public DataSet_PhyP() {
             this.BeginInit();
             this.InitClass();
@@ -138,1110 +136,315 @@ namespace WebAPIRISS {
             this.EndInit();
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
             if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
                 this.InitVars();
             }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_ModalitiesByUserIDDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_ModalitiesByUserIDDataTable() : 
-                    base("Get_ModalitiesByUserID") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_ModalitiesByUserIDDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_ModalitiesByUserIDDataTable() : base("Get_ModalitiesByUserID") { }
+            internal Get_ModalitiesByUserIDDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_DocumentTypesDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_DocumentTypesDataTable() : 
-                    base("Get_DocumentTypes") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_DocumentTypesDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_DocumentTypesDataTable() : base("Get_DocumentTypes") { }
+            internal Get_DocumentTypesDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_UploadFileDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_UploadFileDataTable() : 
-                    base("Set_UploadFile") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_UploadFileDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_UploadFileDataTable() : base("Set_UploadFile") { }
+            internal Set_UploadFileDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_ResetPasswordDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_ResetPasswordDataTable() : 
-                    base("Set_ResetPassword") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_ResetPasswordDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_ResetPasswordDataTable() : base("Set_ResetPassword") { }
+            internal Set_ResetPasswordDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_ForgotPasswordDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_ForgotPasswordDataTable() : 
-                    base("Set_ForgotPassword") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_ForgotPasswordDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_ForgotPasswordDataTable() : base("Set_ForgotPassword") { }
+            internal Set_ForgotPasswordDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class SET_NotificationReadFlagDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public SET_NotificationReadFlagDataTable() : 
-                    base("SET_NotificationReadFlag") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal SET_NotificationReadFlagDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public SET_NotificationReadFlagDataTable() : base("SET_NotificationReadFlag") { }
+            internal SET_NotificationReadFlagDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatientDetailsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatientDetailsDataTable() : 
-                    base("Get_PatientDetails") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatientDetailsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatientDetailsDataTable() : base("Get_PatientDetails") { }
+            internal Get_PatientDetailsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_SpecialtiesDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_SpecialtiesDataTable() : 
-                    base("Get_Specialties") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_SpecialtiesDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_SpecialtiesDataTable() : base("Get_Specialties") { }
+            internal Get_SpecialtiesDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_GendersDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_GendersDataTable() : 
-                    base("Get_Genders") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_GendersDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_GendersDataTable() : base("Get_Genders") { }
+            internal Get_GendersDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_StatesDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_StatesDataTable() : 
-                    base("Get_States") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_StatesDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_StatesDataTable() : base("Get_States") { }
+            internal Get_StatesDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PracticesDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PracticesDataTable() : 
-                    base("Get_Practices") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PracticesDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PracticesDataTable() : base("Get_Practices") { }
+            internal Get_PracticesDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_UpdatePatientProcedureImageBySessionDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_UpdatePatientProcedureImageBySessionDataTable() : 
-                    base("Set_UpdatePatientProcedureImageBySession") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_UpdatePatientProcedureImageBySessionDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_UpdatePatientProcedureImageBySessionDataTable() : base("Set_UpdatePatientProcedureImageBySession") { }
+            internal Set_UpdatePatientProcedureImageBySessionDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_RemovePatientProcedureImageBySessionDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_RemovePatientProcedureImageBySessionDataTable() : 
-                    base("Set_RemovePatientProcedureImageBySession") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_RemovePatientProcedureImageBySessionDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_RemovePatientProcedureImageBySessionDataTable() : base("Set_RemovePatientProcedureImageBySession") { }
+            internal Set_RemovePatientProcedureImageBySessionDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_ChangePasswordDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_ChangePasswordDataTable() : 
-                    base("Set_ChangePassword") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_ChangePasswordDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_ChangePasswordDataTable() : base("Set_ChangePassword") { }
+            internal Set_ChangePasswordDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_UserDefaultFacilitiesDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_UserDefaultFacilitiesDataTable() : 
-                    base("Set_UserDefaultFacilities") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_UserDefaultFacilitiesDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_UserDefaultFacilitiesDataTable() : base("Set_UserDefaultFacilities") { }
+            internal Set_UserDefaultFacilitiesDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_UserWebTimeOutDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_UserWebTimeOutDataTable() : 
-                    base("Set_UserWebTimeOut") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_UserWebTimeOutDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_UserWebTimeOutDataTable() : base("Set_UserWebTimeOut") { }
+            internal Set_UserWebTimeOutDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_NotificationsByUserIDDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_NotificationsByUserIDDataTable() : 
-                    base("Get_NotificationsByUserID") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_NotificationsByUserIDDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_NotificationsByUserIDDataTable() : base("Get_NotificationsByUserID") { }
+            internal Get_NotificationsByUserIDDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_FlagsByUserIDDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_FlagsByUserIDDataTable() : 
-                    base("Get_FlagsByUserID") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_FlagsByUserIDDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_FlagsByUserIDDataTable() : base("Get_FlagsByUserID") { }
+            internal Get_FlagsByUserIDDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_CTRReadFlagDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_CTRReadFlagDataTable() : 
-                    base("Set_CTRReadFlag") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_CTRReadFlagDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_CTRReadFlagDataTable() : base("Set_CTRReadFlag") { }
+            internal Set_CTRReadFlagDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_CCDXMLDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_CCDXMLDataTable() : 
-                    base("Get_CCDXML") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_CCDXMLDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_CCDXMLDataTable() : base("Get_CCDXML") { }
+            internal Get_CCDXMLDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_CTRElectronicConfirmedDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_CTRElectronicConfirmedDataTable() : 
-                    base("Set_CTRElectronicConfirmed") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_CTRElectronicConfirmedDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_CTRElectronicConfirmedDataTable() : base("Set_CTRElectronicConfirmed") { }
+            internal Set_CTRElectronicConfirmedDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatientAlertsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatientAlertsDataTable() : 
-                    base("Get_PatientAlerts") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatientAlertsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatientAlertsDataTable() : base("Get_PatientAlerts") { }
+            internal Get_PatientAlertsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatientClinicalProblemDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatientClinicalProblemDataTable() : 
-                    base("Get_PatientClinicalProblem") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatientClinicalProblemDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatientClinicalProblemDataTable() : base("Get_PatientClinicalProblem") { }
+            internal Get_PatientClinicalProblemDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class GetFilesPathsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public GetFilesPathsDataTable() : 
-                    base("GetFilesPaths") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal GetFilesPathsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public GetFilesPathsDataTable() : base("GetFilesPaths") { }
+            internal GetFilesPathsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_IndicationsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_IndicationsDataTable() : 
-                    base("Get_Indications") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_IndicationsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_IndicationsDataTable() : base("Get_Indications") { }
+            internal Get_IndicationsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_CDSProtocolNewProcedureDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_CDSProtocolNewProcedureDataTable() : 
-                    base("Get_CDSProtocolNewProcedure") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_CDSProtocolNewProcedureDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_CDSProtocolNewProcedureDataTable() : base("Get_CDSProtocolNewProcedure") { }
+            internal Get_CDSProtocolNewProcedureDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_CDSProtocolPostbackDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_CDSProtocolPostbackDataTable() : 
-                    base("Set_CDSProtocolPostback") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_CDSProtocolPostbackDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_CDSProtocolPostbackDataTable() : base("Set_CDSProtocolPostback") { }
+            internal Set_CDSProtocolPostbackDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_CDSAppropriateUseCriteriaDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_CDSAppropriateUseCriteriaDataTable() : 
-                    base("Set_CDSAppropriateUseCriteria") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_CDSAppropriateUseCriteriaDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_CDSAppropriateUseCriteriaDataTable() : base("Set_CDSAppropriateUseCriteria") { }
+            internal Set_CDSAppropriateUseCriteriaDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_OperablePhysiciansByUserIDDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_OperablePhysiciansByUserIDDataTable() : 
-                    base("Get_OperablePhysiciansByUserID") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_OperablePhysiciansByUserIDDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_OperablePhysiciansByUserIDDataTable() : base("Get_OperablePhysiciansByUserID") { }
+            internal Get_OperablePhysiciansByUserIDDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PracticesByPhysicianIDandUserIDDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PracticesByPhysicianIDandUserIDDataTable() : 
-                    base("Get_PracticesByPhysicianIDandUserID") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PracticesByPhysicianIDandUserIDDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PracticesByPhysicianIDandUserIDDataTable() : base("Get_PracticesByPhysicianIDandUserID") { }
+            internal Get_PracticesByPhysicianIDandUserIDDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_InsuranceCarriersDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_InsuranceCarriersDataTable() : 
-                    base("Get_InsuranceCarriers") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_InsuranceCarriersDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_InsuranceCarriersDataTable() : base("Get_InsuranceCarriers") { }
+            internal Get_InsuranceCarriersDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_RelationsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_RelationsDataTable() : 
-                    base("Get_Relations") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_RelationsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_RelationsDataTable() : base("Get_Relations") { }
+            internal Get_RelationsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_Report_AverageTimesDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_Report_AverageTimesDataTable() : 
-                    base("Get_Report_AverageTimes") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_Report_AverageTimesDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_Report_AverageTimesDataTable() : base("Get_Report_AverageTimes") { }
+            internal Get_Report_AverageTimesDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_Report_VolumeByModalityDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_Report_VolumeByModalityDataTable() : 
-                    base("Get_Report_VolumeByModality") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_Report_VolumeByModalityDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_Report_VolumeByModalityDataTable() : base("Get_Report_VolumeByModality") { }
+            internal Get_Report_VolumeByModalityDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_AddPatientDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_AddPatientDataTable() : 
-                    base("Set_AddPatient") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_AddPatientDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_AddPatientDataTable() : base("Set_AddPatient") { }
+            internal Set_AddPatientDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_UserRegistrationDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_UserRegistrationDataTable() : 
-                    base("Set_UserRegistration") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_UserRegistrationDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_UserRegistrationDataTable() : base("Set_UserRegistration") { }
+            internal Set_UserRegistrationDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_RegistrationLinkValidationDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_RegistrationLinkValidationDataTable() : 
-                    base("Get_RegistrationLinkValidation") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_RegistrationLinkValidationDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_RegistrationLinkValidationDataTable() : base("Get_RegistrationLinkValidation") { }
+            internal Get_RegistrationLinkValidationDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_RegistrationActivateUserDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_RegistrationActivateUserDataTable() : 
-                    base("Set_RegistrationActivateUser") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_RegistrationActivateUserDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_RegistrationActivateUserDataTable() : base("Set_RegistrationActivateUser") { }
+            internal Set_RegistrationActivateUserDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_ValidateForgotPasswordLinkDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_ValidateForgotPasswordLinkDataTable() : 
-                    base("Get_ValidateForgotPasswordLink") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_ValidateForgotPasswordLinkDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_ValidateForgotPasswordLinkDataTable() : base("Get_ValidateForgotPasswordLink") { }
+            internal Get_ValidateForgotPasswordLinkDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_NewPasswordWhenForgotDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_NewPasswordWhenForgotDataTable() : 
-                    base("Set_NewPasswordWhenForgot") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_NewPasswordWhenForgotDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_NewPasswordWhenForgotDataTable() : base("Set_NewPasswordWhenForgot") { }
+            internal Set_NewPasswordWhenForgotDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_IsCDSProcedureDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_IsCDSProcedureDataTable() : 
-                    base("Get_IsCDSProcedure") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_IsCDSProcedureDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_IsCDSProcedureDataTable() : base("Get_IsCDSProcedure") { }
+            internal Get_IsCDSProcedureDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_ICD10CodesDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_ICD10CodesDataTable() : 
-                    base("Get_ICD10Codes") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_ICD10CodesDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_ICD10CodesDataTable() : base("Get_ICD10Codes") { }
+            internal Get_ICD10CodesDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_PatientsByUserIDDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_PatientsByUserIDDataTable() : 
-                    base("Get_PatientsByUserID") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_PatientsByUserIDDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_PatientsByUserIDDataTable() : base("Get_PatientsByUserID") { }
+            internal Get_PatientsByUserIDDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_ProceduresByUserIDDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_ProceduresByUserIDDataTable() : 
-                    base("Get_ProceduresByUserID") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_ProceduresByUserIDDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_ProceduresByUserIDDataTable() : base("Get_ProceduresByUserID") { }
+            internal Get_ProceduresByUserIDDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_DiagnosisDetailsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_DiagnosisDetailsDataTable() : 
-                    base("Get_DiagnosisDetails") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_DiagnosisDetailsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_DiagnosisDetailsDataTable() : base("Get_DiagnosisDetails") { }
+            internal Get_DiagnosisDetailsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_HookInstanceHistoryDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_HookInstanceHistoryDataTable() : 
-                    base("Get_HookInstanceHistory") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_HookInstanceHistoryDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_HookInstanceHistoryDataTable() : base("Get_HookInstanceHistory") { }
+            internal Get_HookInstanceHistoryDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_MandatoryFiledsByFacilityDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_MandatoryFiledsByFacilityDataTable() : 
-                    base("Get_MandatoryFiledsByFacility") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_MandatoryFiledsByFacilityDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_MandatoryFiledsByFacilityDataTable() : base("Get_MandatoryFiledsByFacility") { }
+            internal Get_MandatoryFiledsByFacilityDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_UserDefaultPageDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_UserDefaultPageDataTable() : 
-                    base("Set_UserDefaultPage") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_UserDefaultPageDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_UserDefaultPageDataTable() : base("Set_UserDefaultPage") { }
+            internal Set_UserDefaultPageDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_UploadedFilesByPatientDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_UploadedFilesByPatientDataTable() : 
-                    base("Get_UploadedFilesByPatient") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_UploadedFilesByPatientDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_UploadedFilesByPatientDataTable() : base("Get_UploadedFilesByPatient") { }
+            internal Get_UploadedFilesByPatientDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_UploadedFilesByProcedureDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_UploadedFilesByProcedureDataTable() : 
-                    base("Get_UploadedFilesByProcedure") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_UploadedFilesByProcedureDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_UploadedFilesByProcedureDataTable() : base("Get_UploadedFilesByProcedure") { }
+            internal Get_UploadedFilesByProcedureDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_HIPAAAccessDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_HIPAAAccessDataTable() : 
-                    base("Get_HIPAAAccess") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_HIPAAAccessDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_HIPAAAccessDataTable() : base("Get_HIPAAAccess") { }
+            internal Get_HIPAAAccessDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_CTRMsByUserIDDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_CTRMsByUserIDDataTable() : 
-                    base("Get_CTRMsByUserID") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_CTRMsByUserIDDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_CTRMsByUserIDDataTable() : base("Get_CTRMsByUserID") { }
+            internal Get_CTRMsByUserIDDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_ExamsByUserIDDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_ExamsByUserIDDataTable() : 
-                    base("Get_ExamsByUserID") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_ExamsByUserIDDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_ExamsByUserIDDataTable() : base("Get_ExamsByUserID") { }
+            internal Get_ExamsByUserIDDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_ExamSegmentsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_ExamSegmentsDataTable() : 
-                    base("Get_ExamSegments") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_ExamSegmentsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_ExamSegmentsDataTable() : base("Get_ExamSegments") { }
+            internal Get_ExamSegmentsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_FacilitiesByUserIDDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_FacilitiesByUserIDDataTable() : 
-                    base("Get_FacilitiesByUserID") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_FacilitiesByUserIDDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_FacilitiesByUserIDDataTable() : base("Get_FacilitiesByUserID") { }
+            internal Get_FacilitiesByUserIDDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_ModifiersDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_ModifiersDataTable() : 
-                    base("Get_Modifiers") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_ModifiersDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_ModifiersDataTable() : base("Get_Modifiers") { }
+            internal Get_ModifiersDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Set_NewOrderDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Set_NewOrderDataTable() : 
-                    base("Set_NewOrder") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Set_NewOrderDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Set_NewOrderDataTable() : base("Set_NewOrder") { }
+            internal Set_NewOrderDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_TwoFactorAuthCodeDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_TwoFactorAuthCodeDataTable() : 
-                    base("Get_TwoFactorAuthCode") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_TwoFactorAuthCodeDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_TwoFactorAuthCodeDataTable() : base("Get_TwoFactorAuthCode") { }
+            internal Get_TwoFactorAuthCodeDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class WebAPI_LoginDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public WebAPI_LoginDataTable() : 
-                    base("WebAPI_Login") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal WebAPI_LoginDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public WebAPI_LoginDataTable() : base("WebAPI_Login") { }
+            internal WebAPI_LoginDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_UserDetailByUserIDDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_UserDetailByUserIDDataTable() : 
-                    base("Get_UserDetailByUserID") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_UserDetailByUserIDDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_UserDetailByUserIDDataTable() : base("Get_UserDetailByUserID") { }
+            internal Get_UserDetailByUserIDDataTable(global::System.Data.DataTable table) : base(table) { }
         }
         
-        /// <summary>
-        ///Represents the strongly named DataTable class.
-        ///</summary>
         public partial class Get_OrderDetailsDataTable : global::WebAPIRISS.ProcedureResultDataTable {
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            public Get_OrderDetailsDataTable() : 
-                    base("Get_OrderDetails") {
-            }
-            
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
-            internal Get_OrderDetailsDataTable(global::System.Data.DataTable table) : 
-                    base(table) {
-            }
+            public Get_OrderDetailsDataTable() : base("Get_OrderDetails") { }
+            internal Get_OrderDetailsDataTable(global::System.Data.DataTable table) : base(table) { }
         }
     }
 }

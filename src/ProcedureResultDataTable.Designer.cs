@@ -9,14 +9,10 @@ namespace WebAPIRISS {
     ///</summary>
     public class ProcedureResultDataTable : global::System.Data.DataTable {
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         protected ProcedureResultDataTable(string tableName) {
             this.TableName = tableName;
         }
         
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         protected ProcedureResultDataTable(global::System.Data.DataTable table) {
             this.TableName = table.TableName;
             if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
@@ -35,8 +31,6 @@ namespace WebAPIRISS {
         /// <summary>
         ///No typed column is declared, so there is no column field to bind.
         ///</summary>
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "17.0.0.0")]
         internal void InitVars() {
         }
     }

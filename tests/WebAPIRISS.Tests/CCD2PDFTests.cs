@@ -69,7 +69,7 @@ namespace WebAPIRISS.Tests
         }
 
         [Fact]
-        public void Record_with_two_rows_in_each_section()
+        public void RecordWithTwoRowsInEachSection()
         {
             string patient = NewPatient("M");
             Db.Run(@"INSERT INTO PatPClinicalHistory (UserGuid, EntryDate, Description, Status) VALUES (@u, '2020-01-05', 'Asthma', 'Active'), (@u, '2021-02-06', 'Hypertension', 'Resolved');
@@ -117,7 +117,7 @@ namespace WebAPIRISS.Tests
         }
 
         [Fact]
-        public void Record_with_empty_sections()
+        public void RecordWithEmptySections()
         {
             string[] text = Text(new PdfReader(new CCD2PDF().CreatePDF(NewPatient("F")).ToArray()));
 

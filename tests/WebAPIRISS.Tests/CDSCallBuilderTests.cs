@@ -40,7 +40,7 @@ namespace WebAPIRISS.Tests
         }
 
         [Fact]
-        public void Request_body_from_the_exam()
+        public void RequestBodyFromTheExam()
         {
             string hook = Guid.NewGuid().ToString();
             DataTable exam = builder.GetAUCDataByExam("I" + acc, "", facility, "user", hook);
@@ -64,7 +64,7 @@ namespace WebAPIRISS.Tests
         }
 
         [Fact]
-        public void Cards_of_the_four_outcomes()
+        public void CardsOfTheFourOutcomes()
         {
             var appropriate = Card("appropriate");
             Assert.Equal(new[] { "appropriate", "MH", Url, "DSN1", "7", "LogicNets" },
@@ -83,7 +83,7 @@ namespace WebAPIRISS.Tests
         }
 
         [Fact]
-        public void Demo_mode_drops_the_port_and_forces_the_modifier()
+        public void DemoModeDropsThePortAndForcesTheModifier()
         {
             string before = ConfigurationManager.AppSettings["RSNADemoCDS"];
             Settings.Set("RSNADemoCDS", "1");
@@ -104,7 +104,7 @@ namespace WebAPIRISS.Tests
         }
 
         [Fact]
-        public void Responses_and_postbacks_are_stored()
+        public void ResponsesAndPostbacksAreStored()
         {
             int system = new Random().Next(1000, int.MaxValue);
             Db.Run("INSERT INTO CDSSystems (SystemID, SystemName, EndpointUrl) VALUES (@s, 'LogicNets', @u)", ("s", system), ("u", Url));

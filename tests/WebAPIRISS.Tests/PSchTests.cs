@@ -43,7 +43,7 @@ namespace WebAPIRISS.Tests
         }
 
         [Fact]
-        public void Facilities_and_their_procedures()
+        public void FacilitiesAndTheirProcedures()
         {
             var facilities = (DataTable)controller.Get_Facilities(user);
             Assert.Equal("Test Imaging", facilities.Select("FacilityCode = '" + facility + "'").Single()["FacilityName"]);
@@ -53,7 +53,7 @@ namespace WebAPIRISS.Tests
         }
 
         [Fact]
-        public void Slots_filter_by_the_date_parts_given()
+        public void SlotsFilterByTheDatePartsGiven()
         {
             Assert.Equal(new[] { "03-04 09:00" }, Slots(controller.Get_CalendarAvailableSlots(user, "CT1", facility, 2031, 3, 4)));
             Assert.Equal(new[] { "03-04 09:00", "03-05 10:00" }, Slots(controller.Get_CalendarAvailableSlots(user, "CT1", facility, 2031, 3)));
@@ -62,7 +62,7 @@ namespace WebAPIRISS.Tests
         }
 
         [Fact]
-        public void New_order_is_stored_and_holds_its_slot()
+        public void NewOrderIsStoredAndHoldsItsSlot()
         {
             var result = (DataTable)controller.Post_NewOrder(Order());
             int id = Convert.ToInt32(result.Rows[0]["OrderID"]);
@@ -83,7 +83,7 @@ namespace WebAPIRISS.Tests
         }
 
         [Fact]
-        public void Unknown_or_inactive_user_gets_nothing()
+        public void UnknownOrInactiveUserGetsNothing()
         {
             string inactive = Guid.NewGuid().ToString();
             Db.Run("INSERT INTO ApiUsers (UserID, UserName, PasswordHash, Active) VALUES (@u, @u, SHA2('pw', 256), 0)", ("u", inactive));
