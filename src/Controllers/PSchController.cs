@@ -1,5 +1,7 @@
 using Newtonsoft.Json.Linq;
 using System;
+using System.Data.Common;
+using System.Net;
 using System.Web.Http;
 using WebAPIRISS.Handlers;
 
@@ -64,7 +66,8 @@ namespace WebAPIRISS.Controllers
             }
             catch (Exception e)
             {
-                return e;
+                // A body that lacks a field or holds a bad date is the caller's error, a database failure the server's; neither sends its details back.
+                throw new HttpResponseException(e is DbException ? HttpStatusCode.InternalServerError : HttpStatusCode.BadRequest);
             }
         }
     }

@@ -42,8 +42,8 @@ namespace WebAPIRISS.Handlers
             //ensure that the PDFPage is on the landscape orientation
             Document pdfDoc = new Document(PageSize.Letter.Rotate(), 50f, 50f, 50f, 50f);
             // The writer has to be attached before Open, because content added to an unopened
-            // document is not written anywhere.
-            PdfWriter.GetInstance(pdfDoc, stream);
+            // document is not written anywhere. It leaves the stream open at Close for the caller.
+            PdfWriter.GetInstance(pdfDoc, stream).CloseStream = false;
 
             // Open must come after the page size and margins are set in the constructor above. The
             // first page takes those settings when it opens.
@@ -67,8 +67,7 @@ namespace WebAPIRISS.Handlers
             DataSet patLabOrdersCcdDS = null;
 
             // The demographic and provider pages have no null guard, unlike every section after
-            // them. A null DataSet, or one with no table or no row, makes CreatePDF throw before
-            // Close.
+            // them: SQLHandler gives each a table, and one with no row prints its labels blank.
             CreateDemographicPage(pdfDoc, patPatientCcdDS);
             // The provider block stays on the same page as the demographics. Its NewPage call then
             // makes the first clinical section start on a fresh page.
@@ -105,6 +104,7 @@ namespace WebAPIRISS.Handlers
             // position: 0 name, 1 sex, 2 DOB, 3 race, 4 ethnicity, 5 smoking, 6 language.
             // Reordering the query's columns changes what is printed under each label.
             DataTable dt = ds.Tables[0]; //PATIENT CCD TABLE
+            if (dt.Rows.Count == 0) { dt.Rows.Add(dt.NewRow()); } // no record yet: every value blank
             // The logo is loaded from the application base directory. GetInstance throws if the
             // file is missing, which stops the whole PDF.
             string logoPath = AppDomain.CurrentDomain.BaseDirectory.ToString() + @"Images/evlero_logo_pdf.png";
@@ -166,6 +166,7 @@ namespace WebAPIRISS.Handlers
             // The facility fields are also taken by position from the first row: 0 name, 1 city, 2
             // state, 3 address, 4 email, 5 phone. Email is read before phone but printed after it.
             DataTable dt = ds.Tables[0]; //PATIENT CCD TABLE
+            if (dt.Rows.Count == 0) { dt.Rows.Add(dt.NewRow()); } // no record yet: every value blank
 
             string col1Name = dt.Rows[0].ItemArray[0].ToString();
             string col3City = dt.Rows[0].ItemArray[1].ToString();

@@ -119,12 +119,19 @@ namespace WebAPIRISS.Tests
         [Fact]
         public void RecordWithEmptySections()
         {
-            string[] text = Text(new PdfReader(new CCD2PDF().CreatePDF(NewPatient("F")).ToArray()));
+            var pdf = new CCD2PDF().CreatePDF(NewPatient("F"));
+            pdf.Position = 0;   // the caller's stream is still open
+            string[] text = Text(new PdfReader(pdf));
 
             Assert.True(Shows(text, "Sex", "Female"));
             // The package leaves out a table that holds only its header row; the headings stay.
             Assert.Equal(new[] { "Clinical History", "Allergies", "Medication", "Immunization", "Lab Results", "Procedures", "Vitals", "Care Plans", "Care Team" },
                 text.SkipWhile(t => t != "Clinical History"));
+
+            // A patient with nothing stored yet: the demographic and provider labels print blank.
+            text = Text(new PdfReader(new CCD2PDF().CreatePDF(Guid.NewGuid().ToString()).ToArray()));
+            Assert.True(Shows(text, "Name", "Sex", "Unknown", "DOB", "Race", "Ethnicity", "Language", "SmokingStatus"));
+            Assert.True(Shows(text, "Name", "City", "State", "Address", "Phone", "Email"));
         }
     }
 }

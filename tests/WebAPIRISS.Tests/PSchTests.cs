@@ -1,6 +1,8 @@
 using System;
 using System.Data;
 using System.Linq;
+using System.Net;
+using System.Web.Http;
 using Newtonsoft.Json.Linq;
 using WebAPIRISS.Controllers;
 using Xunit;
@@ -75,10 +77,10 @@ namespace WebAPIRISS.Tests
 
             Assert.Equal("X-" + facility, ((DataTable)controller.Post_NewOrder(Order("X-" + facility))).Rows[0]["ProcedureAccession"]);
 
-            // A body missing a field gives back the exception the action catches, and stores nothing.
+            // A body missing a field is refused as a bad request, and stores nothing.
             var incomplete = Order();
             incomplete.Remove("PatientPhone");
-            Assert.IsType<NullReferenceException>(controller.Post_NewOrder(incomplete));
+            Assert.Equal(HttpStatusCode.BadRequest, Assert.Throws<HttpResponseException>(() => controller.Post_NewOrder(incomplete)).Response.StatusCode);
             Assert.Equal(2L, Db.Run("SELECT COUNT(*) FROM Orders WHERE FacilityCode = @f", ("f", facility)).Rows[0][0]);
         }
 
