@@ -107,17 +107,17 @@ namespace WebAPIRISS.Handlers
             if (dt.Rows.Count == 0) { dt.Rows.Add(dt.NewRow()); } // no record yet: every value blank
             // The logo is loaded from the application base directory. GetInstance throws if the
             // file is missing, which stops the whole PDF.
-            string logoPath = AppDomain.CurrentDomain.BaseDirectory.ToString() + @"Images/evlero_logo_pdf.png";
-            iTextSharp.text.Image gif = iTextSharp.text.Image.GetInstance(logoPath);
+            string logoPath = AppDomain.CurrentDomain.BaseDirectory + @"Images/evlero_logo_pdf.png";
+            iTextSharp.text.Image logo = iTextSharp.text.Image.GetInstance(logoPath);
             // ScaleToFit keeps the aspect ratio and only shrinks the image to fit within a 500 by
             // 700 point box.
-            gif.ScaleToFit(500f, 700f);
-            gif.Alignment = iTextSharp.text.Image.ALIGN_LEFT;
+            logo.ScaleToFit(500f, 700f);
+            logo.Alignment = iTextSharp.text.Image.ALIGN_LEFT;
 
             // A two-column label and value table. With border width 0, the demographic block
             // prints without grid lines.
-            PdfPTable table12 = new PdfPTable(2);
-            table12.DefaultCell.BorderWidth = 0.0f;
+            PdfPTable table = new PdfPTable(2);
+            table.DefaultCell.BorderWidth = 0.0f;
 
             string col1Name = dt.Rows[0].ItemArray[0].ToString();
             // A DBNull sex value becomes an empty string through ToString, which then displays as
@@ -132,28 +132,28 @@ namespace WebAPIRISS.Handlers
             string col7Lang = dt.Rows[0].ItemArray[6].ToString();
 
             //Build the Document-----
-            table12.AddCell("Name");
-            table12.AddCell(col1Name);
-            table12.AddCell("Sex");
-            table12.AddCell(col2Sex);
-            table12.AddCell("DOB");
+            table.AddCell("Name");
+            table.AddCell(col1Name);
+            table.AddCell("Sex");
+            table.AddCell(col2Sex);
+            table.AddCell("DOB");
             // Only the literal "00:00:00" is stripped from the date. Whatever date format the
             // database returns is kept as it is.
-            table12.AddCell(ConvertDBDateToPrintDate(col3DOB));
-            table12.AddCell("Race");
-            table12.AddCell(col4Race);
-            table12.AddCell("Ethnicity");
-            table12.AddCell(col5Ethn);
-            table12.AddCell("Language");
-            table12.AddCell(col7Lang);
-            table12.AddCell("SmokingStatus");
-            table12.AddCell(col6Smoking);
+            table.AddCell(ConvertDBDateToPrintDate(col3DOB));
+            table.AddCell("Race");
+            table.AddCell(col4Race);
+            table.AddCell("Ethnicity");
+            table.AddCell(col5Ethn);
+            table.AddCell("Language");
+            table.AddCell(col7Lang);
+            table.AddCell("SmokingStatus");
+            table.AddCell(col6Smoking);
             //--------------
 
-            document.Add(gif);
+            document.Add(logo);
             // The leading newlines push the heading down below the logo.
             document.Add(FormatHeaderPhrase("\n\n\nPatient Demographics"));
-            document.Add(table12);
+            document.Add(table);
         }
 
         /// <summary>
@@ -175,26 +175,26 @@ namespace WebAPIRISS.Handlers
             string col2Email = dt.Rows[0].ItemArray[4].ToString();
             string col6Phone = dt.Rows[0].ItemArray[5].ToString();
 
-            PdfPTable table12 = new PdfPTable(2);
-            table12.DefaultCell.BorderWidth = 0.0f;
+            PdfPTable table = new PdfPTable(2);
+            table.DefaultCell.BorderWidth = 0.0f;
 
             //Build Document---
-            table12.AddCell("Name");
-            table12.AddCell(col1Name);
-            table12.AddCell("City");
-            table12.AddCell(col3City);
-            table12.AddCell("State");
-            table12.AddCell(col4State);
-            table12.AddCell("Address");
-            table12.AddCell(col5Address);
-            table12.AddCell("Phone");
-            table12.AddCell(col6Phone);
-            table12.AddCell("Email");
-            table12.AddCell(col2Email);
+            table.AddCell("Name");
+            table.AddCell(col1Name);
+            table.AddCell("City");
+            table.AddCell(col3City);
+            table.AddCell("State");
+            table.AddCell(col4State);
+            table.AddCell("Address");
+            table.AddCell(col5Address);
+            table.AddCell("Phone");
+            table.AddCell(col6Phone);
+            table.AddCell("Email");
+            table.AddCell(col2Email);
             //-----------------
 
             document.Add(FormatHeaderPhrase("\n\n\nProvider"));
-            document.Add(table12);
+            document.Add(table);
             // Ends the page here so that each clinical section starts on a new page.
             document.NewPage();
         }
@@ -226,25 +226,25 @@ namespace WebAPIRISS.Handlers
                 // query returns three columns, the three labels fill exactly one row. If the
                 // counts differ, the labels spill into the data rows or leave part of a row
                 // unfilled, and every data row after that is shifted.
-                PdfPTable table12 = new PdfPTable(dt.Columns.Count);
+                PdfPTable table = new PdfPTable(dt.Columns.Count);
                 // The default cell is shared by every AddCell that follows. Any change to its
                 // border, alignment or color applies to all cells added afterwards and leaves
                 // earlier cells as they were.
-                PdfPCell cell = table12.DefaultCell;
+                PdfPCell cell = table.DefaultCell;
                 cell.Padding = 3.0f;
-                table12.WidthPercentage = 100;
+                table.WidthPercentage = 100;
 
                 //Create Repeating Header Row
                 cell.BorderWidth = 1.0f; //sets cell border width to 1
                 // The center alignment is never reset, so the data cells are centered too.
                 cell.HorizontalAlignment = Element.ALIGN_CENTER; //Horizontal Centering
                 //Creating the Header Cells
-                table12.AddCell("Date");
-                table12.AddCell("Description");
-                table12.AddCell("Status");
+                table.AddCell("Date");
+                table.AddCell("Description");
+                table.AddCell("Status");
                 // Setting HeaderRows to 1 makes iText repeat the first row at the top of each page
                 // the table spans.
-                table12.HeaderRows = 1; //ends the "header" as the first row
+                table.HeaderRows = 1; //ends the "header" as the first row
 
                 cell.BorderWidth = 1.0f; // Configures the rows to have border width of 1
                 // The count starts at 1 for the first data row. That makes data rows 1, 3, 5 and
@@ -268,7 +268,7 @@ namespace WebAPIRISS.Handlers
                     {
                         // Each value in ItemArray fills one column, in query column order. A
                         // DBNull value becomes an empty cell.
-                        table12.AddCell(FormatPhrase(value.ToString()));
+                        table.AddCell(FormatPhrase(value.ToString()));
                     }
 
                     if (i % 2 == 1) //removes the shading
@@ -279,7 +279,7 @@ namespace WebAPIRISS.Handlers
                     }
                 }
 
-                document.Add(table12);
+                document.Add(table);
             }
         }
 
@@ -301,20 +301,20 @@ namespace WebAPIRISS.Handlers
 
                 // Allergies use four fixed labels, so the query has to return exactly four columns
                 // in the order Description, Reaction, Severity, Status.
-                PdfPTable table12 = new PdfPTable(dt.Columns.Count);
-                PdfPCell cell = table12.DefaultCell;
+                PdfPTable table = new PdfPTable(dt.Columns.Count);
+                PdfPCell cell = table.DefaultCell;
                 cell.Padding = 3.0f;
-                table12.WidthPercentage = 100;
+                table.WidthPercentage = 100;
 
                 //Create Repeating Header Row
                 cell.BorderWidth = 1.0f; //sets cell border width to 1
                 cell.HorizontalAlignment = Element.ALIGN_CENTER; //Horizontal Centering
                 //Creating the Header Cells
-                table12.AddCell("Description");
-                table12.AddCell("Reaction");
-                table12.AddCell("Severity");
-                table12.AddCell("Status");
-                table12.HeaderRows = 1; //ends the "header" as the first row
+                table.AddCell("Description");
+                table.AddCell("Reaction");
+                table.AddCell("Severity");
+                table.AddCell("Status");
+                table.HeaderRows = 1; //ends the "header" as the first row
 
                 cell.BorderWidth = 1.0f; // Configures the rows to have border width of 1
                 int i = 0; //resets the row index for the dataset
@@ -332,7 +332,7 @@ namespace WebAPIRISS.Handlers
                     //place the cell values as a phrase in the currently active row (the row that was just created above)
                     foreach (var value in row.ItemArray)
                     {
-                        table12.AddCell(FormatPhrase(value.ToString()));
+                        table.AddCell(FormatPhrase(value.ToString()));
                     }
 
                     if (i % 2 == 1) //removes the shading
@@ -341,7 +341,7 @@ namespace WebAPIRISS.Handlers
                     }
                 }
 
-                document.Add(table12);
+                document.Add(table);
             }
         }
 
@@ -363,23 +363,23 @@ namespace WebAPIRISS.Handlers
 
                 // Medications use seven fixed labels, so the query has to return seven columns in
                 // the order Name through End Date.
-                PdfPTable table12 = new PdfPTable(dt.Columns.Count);
-                PdfPCell cell = table12.DefaultCell;
+                PdfPTable table = new PdfPTable(dt.Columns.Count);
+                PdfPCell cell = table.DefaultCell;
                 cell.Padding = 3.0f;
-                table12.WidthPercentage = 100;
+                table.WidthPercentage = 100;
 
                 //Create Repeating Header Row
                 cell.BorderWidth = 1.0f; //sets cell border width to 1
                 cell.HorizontalAlignment = Element.ALIGN_CENTER; //Horizontal Centering
                 //Creating the Header Cells
-                table12.AddCell("Name");
-                table12.AddCell("Administration");
-                table12.AddCell("Frequency");
-                table12.AddCell("Quantity");
-                table12.AddCell("Status");
-                table12.AddCell("Start Date");
-                table12.AddCell("End Date");
-                table12.HeaderRows = 1; //ends the "header" as the first row
+                table.AddCell("Name");
+                table.AddCell("Administration");
+                table.AddCell("Frequency");
+                table.AddCell("Quantity");
+                table.AddCell("Status");
+                table.AddCell("Start Date");
+                table.AddCell("End Date");
+                table.HeaderRows = 1; //ends the "header" as the first row
 
                 cell.BorderWidth = 1.0f; // Configures the rows to have border width of 1
                 int i = 0; //resets the row index for the dataset
@@ -397,7 +397,7 @@ namespace WebAPIRISS.Handlers
                     //place the cell values as a phrase in the currently active row (the row that was just created above)
                     foreach (var value in row.ItemArray)
                     {
-                        table12.AddCell(FormatPhrase(value.ToString()));
+                        table.AddCell(FormatPhrase(value.ToString()));
                     }
 
                     if (i % 2 == 1) //removes the shading
@@ -406,7 +406,7 @@ namespace WebAPIRISS.Handlers
                     }
                 }
 
-                document.Add(table12);
+                document.Add(table);
             }
         }
 
@@ -428,24 +428,24 @@ namespace WebAPIRISS.Handlers
 
                 // Lab orders use eight fixed labels, Order Number through Zip, so the table has to
                 // have eight columns.
-                PdfPTable table12 = new PdfPTable(dt.Columns.Count);
-                PdfPCell cell = table12.DefaultCell;
+                PdfPTable table = new PdfPTable(dt.Columns.Count);
+                PdfPCell cell = table.DefaultCell;
                 cell.Padding = 3.0f;
-                table12.WidthPercentage = 100;
+                table.WidthPercentage = 100;
 
                 //Create Repeating Header Row
                 cell.BorderWidth = 1.0f; //sets cell border width to 1
                 cell.HorizontalAlignment = Element.ALIGN_CENTER; //Horizontal Centering
                 //Creating the Header Cells
-                table12.AddCell("Order Number");
-                table12.AddCell("Order Date");
-                table12.AddCell("Status");
-                table12.AddCell("Lab Facility Name");
-                table12.AddCell("Address Street");
-                table12.AddCell("City");
-                table12.AddCell("State");
-                table12.AddCell("Zip");
-                table12.HeaderRows = 1; //ends the "header" as the first row
+                table.AddCell("Order Number");
+                table.AddCell("Order Date");
+                table.AddCell("Status");
+                table.AddCell("Lab Facility Name");
+                table.AddCell("Address Street");
+                table.AddCell("City");
+                table.AddCell("State");
+                table.AddCell("Zip");
+                table.HeaderRows = 1; //ends the "header" as the first row
 
                 cell.BorderWidth = 1.0f; // Configures the rows to have border width of 1
                 int i = 0; //resets the row index for the dataset
@@ -463,7 +463,7 @@ namespace WebAPIRISS.Handlers
                     //place the cell values as a phrase in the currently active row (the row that was just created above)
                     foreach (var value in row.ItemArray)
                     {
-                        table12.AddCell(FormatPhrase(value.ToString()));
+                        table.AddCell(FormatPhrase(value.ToString()));
                     }
 
                     if (i % 2 == 1) //removes the shading
@@ -472,7 +472,7 @@ namespace WebAPIRISS.Handlers
                     }
                 }
 
-                document.Add(table12);
+                document.Add(table);
             }
         }
 
@@ -494,24 +494,24 @@ namespace WebAPIRISS.Handlers
 
                 // Lab results use eight labels. Only "Observations" is added as a Phrase in
                 // 8-point Helvetica, so it prints smaller than the other header cells.
-                PdfPTable table12 = new PdfPTable(dt.Columns.Count);
-                PdfPCell cell = table12.DefaultCell;
+                PdfPTable table = new PdfPTable(dt.Columns.Count);
+                PdfPCell cell = table.DefaultCell;
                 cell.Padding = 3.0f;
-                table12.WidthPercentage = 100;
+                table.WidthPercentage = 100;
 
                 //Create Repeating Header Row
                 cell.BorderWidth = 1.0f; //sets cell border width to 1
                 cell.HorizontalAlignment = Element.ALIGN_CENTER; //Horizontal Centering
                 //Creating the Header Cells
-                table12.AddCell("Result Date");
-                table12.AddCell("Order Date");
-                table12.AddCell("Type");
-                table12.AddCell("Name");
-                table12.AddCell("Value");
-                table12.AddCell("Unit");
-                table12.AddCell("Range");
-                table12.AddCell(FormatPhrase("Observations"));
-                table12.HeaderRows = 1; //ends the "header" as the first row
+                table.AddCell("Result Date");
+                table.AddCell("Order Date");
+                table.AddCell("Type");
+                table.AddCell("Name");
+                table.AddCell("Value");
+                table.AddCell("Unit");
+                table.AddCell("Range");
+                table.AddCell(FormatPhrase("Observations"));
+                table.HeaderRows = 1; //ends the "header" as the first row
 
                 cell.BorderWidth = 1.0f; // Configures the rows to have border width of 1
                 int i = 0; //resets the row index for the dataset
@@ -530,7 +530,7 @@ namespace WebAPIRISS.Handlers
                     //place the cell values as a phrase in the currently active row (the row that was just created above)
                     foreach (var value in row.ItemArray)
                     {
-                        table12.AddCell(FormatPhrase(value.ToString()));
+                        table.AddCell(FormatPhrase(value.ToString()));
                     }
 
                     if (i % 2 == 1) //removes the shading
@@ -539,7 +539,7 @@ namespace WebAPIRISS.Handlers
                     }
                 }
 
-                document.Add(table12);
+                document.Add(table);
             }
         }
 
@@ -560,20 +560,20 @@ namespace WebAPIRISS.Handlers
                 }
 
                 // Immunizations use four labels: Date, Name, Amount, Manufacturer.
-                PdfPTable table12 = new PdfPTable(dt.Columns.Count);
-                PdfPCell cell = table12.DefaultCell;
+                PdfPTable table = new PdfPTable(dt.Columns.Count);
+                PdfPCell cell = table.DefaultCell;
                 cell.Padding = 3.0f;
-                table12.WidthPercentage = 100;
+                table.WidthPercentage = 100;
 
                 //Create Repeating Header Row
                 cell.BorderWidth = 1.0f; //sets cell border width to 1
                 cell.HorizontalAlignment = Element.ALIGN_CENTER; //Horizontal Centering
                 //Creating the Header Cells
-                table12.AddCell("Date");
-                table12.AddCell("Name");
-                table12.AddCell("Amount");
-                table12.AddCell("Manufacturer");
-                table12.HeaderRows = 1; //ends the "header" as the first row
+                table.AddCell("Date");
+                table.AddCell("Name");
+                table.AddCell("Amount");
+                table.AddCell("Manufacturer");
+                table.HeaderRows = 1; //ends the "header" as the first row
 
                 cell.BorderWidth = 1.0f; // Configures the rows to have border width of 1
                 int i = 0; //resets the row index for the dataset
@@ -591,7 +591,7 @@ namespace WebAPIRISS.Handlers
                     //place the cell values as a phrase in the currently active row (the row that was just created above)
                     foreach (var value in row.ItemArray)
                     {
-                        table12.AddCell(FormatPhrase(value.ToString()));
+                        table.AddCell(FormatPhrase(value.ToString()));
                     }
 
                     if (i % 2 == 1) //removes the shading
@@ -600,7 +600,7 @@ namespace WebAPIRISS.Handlers
                     }
                 }
 
-                document.Add(table12);
+                document.Add(table);
             }
         }
 
@@ -622,21 +622,21 @@ namespace WebAPIRISS.Handlers
 
                 // Procedures use two labels, Description then Date, so the query has to return the
                 // description column first.
-                PdfPTable table12 = new PdfPTable(dt.Columns.Count);
-                PdfPCell cell = table12.DefaultCell;
+                PdfPTable table = new PdfPTable(dt.Columns.Count);
+                PdfPCell cell = table.DefaultCell;
                 cell.Padding = 3.0f;
-                table12.WidthPercentage = 100;
+                table.WidthPercentage = 100;
 
                 //Create Repeating Header Row
                 cell.BorderWidth = 1.0f; //sets cell border width to 1
                 cell.HorizontalAlignment = Element.ALIGN_CENTER; //Horizontal Centering
                 //Creating the Header Cells
-                table12.AddCell("Description");
-                table12.AddCell("Date");
+                table.AddCell("Description");
+                table.AddCell("Date");
                 // Re-setting this to center has no further effect, because it was already centered
                 // above.
                 cell.HorizontalAlignment = Element.ALIGN_CENTER; //Horizontal Centering
-                table12.HeaderRows = 1; //ends the "header" as the first row
+                table.HeaderRows = 1; //ends the "header" as the first row
 
                 cell.BorderWidth = 1.0f; // Configures the rows to have border width of 1
                 int i = 0; //resets the row index for the dataset
@@ -654,7 +654,7 @@ namespace WebAPIRISS.Handlers
                     //place the cell values as a phrase in the currently active row (the row that was just created above)
                     foreach (var value in row.ItemArray)
                     {
-                        table12.AddCell(FormatPhrase(value.ToString()));
+                        table.AddCell(FormatPhrase(value.ToString()));
                     }
 
                     if (i % 2 == 1) //removes the shading
@@ -663,7 +663,7 @@ namespace WebAPIRISS.Handlers
                     }
                 }
 
-                document.Add(table12);
+                document.Add(table);
             }
         }
 
@@ -685,21 +685,21 @@ namespace WebAPIRISS.Handlers
 
                 // Vitals use five labels: Date, Weight, Height, Blood Pressure, BMI. Each value is
                 // printed as returned, with no unit formatting.
-                PdfPTable table12 = new PdfPTable(dt.Columns.Count);
-                PdfPCell cell = table12.DefaultCell;
+                PdfPTable table = new PdfPTable(dt.Columns.Count);
+                PdfPCell cell = table.DefaultCell;
                 cell.Padding = 3.0f;
-                table12.WidthPercentage = 100;
+                table.WidthPercentage = 100;
 
                 //Create Repeating Header Row
                 cell.BorderWidth = 1.0f; //sets cell border width to 1
                 cell.HorizontalAlignment = Element.ALIGN_CENTER; //Horizontal Centering
                 //Creating the Header Cells
-                table12.AddCell("Date");
-                table12.AddCell("Weight");
-                table12.AddCell("Height");
-                table12.AddCell("Blood Pressure");
-                table12.AddCell("BMI");
-                table12.HeaderRows = 1; //ends the "header" as the first row
+                table.AddCell("Date");
+                table.AddCell("Weight");
+                table.AddCell("Height");
+                table.AddCell("Blood Pressure");
+                table.AddCell("BMI");
+                table.HeaderRows = 1; //ends the "header" as the first row
 
                 cell.BorderWidth = 1.0f; // Configures the rows to have border width of 1
                 int i = 0; //resets the row index for the dataset
@@ -717,7 +717,7 @@ namespace WebAPIRISS.Handlers
                     //place the cell values as a phrase in the currently active row (the row that was just created above)
                     foreach (var value in row.ItemArray)
                     {
-                        table12.AddCell(FormatPhrase(value.ToString()));
+                        table.AddCell(FormatPhrase(value.ToString()));
                     }
 
                     if (i % 2 == 1) //removes the shading
@@ -726,7 +726,7 @@ namespace WebAPIRISS.Handlers
                     }
                 }
 
-                document.Add(table12);
+                document.Add(table);
             }
         }
 
@@ -747,19 +747,19 @@ namespace WebAPIRISS.Handlers
                 }
 
                 // Care plans use three labels: Date, Goal, Instructions.
-                PdfPTable table12 = new PdfPTable(dt.Columns.Count);
-                PdfPCell cell = table12.DefaultCell;
+                PdfPTable table = new PdfPTable(dt.Columns.Count);
+                PdfPCell cell = table.DefaultCell;
                 cell.Padding = 3.0f;
-                table12.WidthPercentage = 100;
+                table.WidthPercentage = 100;
 
                 //Create Repeating Header
                 cell.BorderWidth = 1.0f; // Sets the border of the repeating header to 1
                 cell.HorizontalAlignment = Element.ALIGN_CENTER; // Sets the horizontal alignment of the repeating header
                 //Creating the Header Cells
-                table12.AddCell("Date");
-                table12.AddCell("Goal");
-                table12.AddCell("Instructions");
-                table12.HeaderRows = 1; // Sets the rows at 1 as the header
+                table.AddCell("Date");
+                table.AddCell("Goal");
+                table.AddCell("Instructions");
+                table.HeaderRows = 1; // Sets the rows at 1 as the header
 
                 cell.BorderWidth = 1.0f; // Configures the row's table border width
                 int i = 0; // Configures the row index target
@@ -777,7 +777,7 @@ namespace WebAPIRISS.Handlers
                     //place the cell values as a phrase in the currently active row (the row that was just created above)
                     foreach (var value in row.ItemArray)
                     {
-                        table12.AddCell(FormatPhrase(value.ToString()));
+                        table.AddCell(FormatPhrase(value.ToString()));
                     }
 
                     if (i % 2 == 1) // removes the shading
@@ -786,7 +786,7 @@ namespace WebAPIRISS.Handlers
                     }
                 }
 
-                document.Add(table12);
+                document.Add(table);
             }
         }
 
@@ -807,18 +807,18 @@ namespace WebAPIRISS.Handlers
                 }
 
                 // Care team uses two labels: Physician Name, Office Phone.
-                PdfPTable table12 = new PdfPTable(dt.Columns.Count);
-                PdfPCell cell = table12.DefaultCell;
+                PdfPTable table = new PdfPTable(dt.Columns.Count);
+                PdfPCell cell = table.DefaultCell;
                 cell.Padding = 3.0f;
-                table12.WidthPercentage = 100;
+                table.WidthPercentage = 100;
 
                 //Create Repeating Header Row
                 cell.BorderWidth = 1.0f; //sets cell border width to 1
                 cell.HorizontalAlignment = Element.ALIGN_CENTER; //Horizontal Centering
                                                                  //Creating the Header Cells
-                table12.AddCell("Physician Name");
-                table12.AddCell("Office Phone");
-                table12.HeaderRows = 1; //ends the "header" as the first row
+                table.AddCell("Physician Name");
+                table.AddCell("Office Phone");
+                table.HeaderRows = 1; //ends the "header" as the first row
 
                 cell.BorderWidth = 1.0f; // Configures the rows to have border width of 1
                 int i = 0; //resets the row index for the dataset
@@ -836,7 +836,7 @@ namespace WebAPIRISS.Handlers
                     //place the cell values as a phrase in the currently active row (the row that was just created above)
                     foreach (var value in row.ItemArray)
                     {
-                        table12.AddCell(FormatPhrase(value.ToString()));
+                        table.AddCell(FormatPhrase(value.ToString()));
                     }
 
                     if (i % 2 == 1) //removes the shading
@@ -845,7 +845,7 @@ namespace WebAPIRISS.Handlers
                     }
                 }
 
-                document.Add(table12);
+                document.Add(table);
             }
         }
 
@@ -854,33 +854,33 @@ namespace WebAPIRISS.Handlers
         public string ConvertDBDateToPrintDate(string dbDate)
         {
             //replaces the 00:00:00 in dates with an empty string, removing it from the report
-            string coldDOB = "";
+            string printDate = "";
             if (dbDate != null)
             {
                 // Example: "2001-05-04 00:00:00" becomes "2001-05-04 " with a trailing space. A
                 // non-midnight time such as "10:30:00" is left as it is. A null input returns an
                 // empty string.
-                coldDOB = dbDate.Replace("00:00:00", "");
+                printDate = dbDate.Replace("00:00:00", "");
             }
-            return coldDOB;
+            return printDate;
         }
         // SQL returns M or F, which is clunky; let's make it prettier
         public string ConvertDBSexToDisplaySex(string dbSex)
         {
-            string coldSex;
+            string displaySex;
             // The match is exact and case-sensitive. "m", "Male", " M" and an empty string all
             // display as "Unknown". A null argument throws here.
             if (dbSex.CompareTo("M") == 0)
             {
-                coldSex = "Male";
+                displaySex = "Male";
             }
             else if (dbSex.CompareTo("F") == 0)
             {
-                coldSex = "Female";
+                displaySex = "Female";
             }
             else
-                coldSex = "Unknown";
-            return coldSex;
+                displaySex = "Unknown";
+            return displaySex;
         }
 
         #endregion
@@ -899,7 +899,7 @@ namespace WebAPIRISS.Handlers
         {
             // Section headings use 14-point bold blue Helvetica. They are added straight to the
             // document as phrases, so any spacing comes only from newlines in the text.
-            return new Phrase(value, FontFactory.GetFont("Helvetica", 14.0f, Font.BOLD, new BaseColor(0, 0, 255)));
+            return new Phrase(value, FontFactory.GetFont("Helvetica", 14.0f, Font.BOLD, BaseColor.Blue));
         }
         #endregion
     }
