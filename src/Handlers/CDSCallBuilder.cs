@@ -27,21 +27,17 @@ namespace WebAPIRISS.Handlers
             string quoted = JsonConvert.ToString(Convert.ToString(value));
             return quoted.Substring(1, quoted.Length - 2);
         }
-        /// <summary>
-        /// These casts throw InvalidCastException if the SQL handler returns anything other than a
-        /// DataTable.
-        /// </summary>
         public DataTable GetSystemInfo(int systemID)
         {
-            return (DataTable)SQLExecute.CDS_Get_SystemData(systemID);
+            return SQLExecute.CDS_Get_SystemData(systemID);
         }
         public DataTable GetAUCDataByExam(string InternalAcc, string ExternalAcc, string Facility, string UserID, string UniqueID)
         {
-            return (DataTable)SQLExecute.CDS_GET_CallAUCDataByExam(InternalAcc, ExternalAcc, Facility, UserID, UniqueID);
+            return SQLExecute.CDS_GET_CallAUCDataByExam(InternalAcc, ExternalAcc, Facility, UserID, UniqueID);
         }
         public DataTable GetAUCDataReasonsByExam(string InternalAcc, string ExternalAcc, string Facility)
         {
-            return (DataTable)SQLExecute.CDS_GET_CallAUCDataReasonsByExam(InternalAcc, ExternalAcc, Facility);
+            return SQLExecute.CDS_GET_CallAUCDataReasonsByExam(InternalAcc, ExternalAcc, Facility);
         }
         public string SaveAUCResponse(int CDSSystem, Guid hookInstance, string json, 
             string dsn, string operationOutcome, string suggestions, string url,
@@ -231,7 +227,7 @@ namespace WebAPIRISS.Handlers
                 // empty strings.
                 object patientPID = dr["PatientPID"];
                 object dob = dr["PatientDOB"];
-                object g = dr["PatientSex"];
+                object gender = dr["PatientSex"];
                 object pfn = dr["PatientFirstName"];
                 object pln = dr["PatientLastName"];
                 object puid = dr["PractitionerUniqueCode"];
@@ -240,7 +236,7 @@ namespace WebAPIRISS.Handlers
                 // prefix, pifn and piln also form the requester display, where a period is added
                 // after the prefix: Dr, Jane and Doe give "Dr. Jane Doe".
                 object prefix = dr["PractitionerPrefix"];
-                object hooid = dr["HookID"];
+                object hookID = dr["HookID"];
                 object pc = dr["ProcedureCodeMedq"];
                 object pn = dr["ProcedureName"];
                 object pcpt = dr["ProcedureCodeCPT"];
@@ -267,7 +263,7 @@ namespace WebAPIRISS.Handlers
                 //birthDate
                 body += "\"birthDate\": \"" + JsonText(dob) + "\",";
                 //gender
-                body += "\"gender\": \"" + JsonText(g) + "\",";
+                body += "\"gender\": \"" + JsonText(gender) + "\",";
                 //resourceType
                 body += "\"resourceType\": \"Patient\",";
                 //name
@@ -340,7 +336,7 @@ namespace WebAPIRISS.Handlers
                 body += "\"resource\": {";
 
                 //Build Body - Resource Object
-                body += "\"id\": \"" + JsonText(hooid) + "\",";
+                body += "\"id\": \"" + JsonText(hookID) + "\",";
 
                 //Reason Code
                 if (dtReasonCodes.Rows.Count > 0)
@@ -446,7 +442,7 @@ namespace WebAPIRISS.Handlers
                 //Hook
                 body += "\"hook\": \"LogicNets_auc_protocols\",";
                 //Hook Instance
-                body += "\"hookInstance\": \"" + JsonText(hooid) + "\"";
+                body += "\"hookInstance\": \"" + JsonText(hookID) + "\"";
                 //Body - Close
                 body += "}";
             }
