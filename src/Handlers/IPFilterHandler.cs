@@ -20,9 +20,7 @@ namespace WebAPIRISS.Handlers
         {
             if (AllowIP(ref request))
             {
-                var response = await base.SendAsync(request, cancellationToken);
-
-                return response;
+                return await base.SendAsync(request, cancellationToken);
             }
 
             return request.CreateErrorResponse(HttpStatusCode.Unauthorized, "Not authorized to view/access this resource");
